@@ -243,7 +243,7 @@ namespace Interop.Office.Core
             // centre-distance range and the belt speed. Setting textD_Middle afterwards replaces
             // the midpoint that GetDistinct wrote, and the button click then computes the datum
             // length and the actual centre distance.
-            pictureBox111.Image = System.Drawing.Image.FromFile(AllData.StartUpPath + @"\WYX\Belt\IMG\111.gif");
+            pictureBox111.ImageLocation = AllData.StartUpPath + @"\WYX\Belt\IMG\111.gif";
             piccao.ImageLocation = AllData.StartUpPath + @"\WYX\Belt\IMG\belt_cao.gif";
             txtA_P.Text = "12";
             // This is called directly because setting txtA_P already raised it, and a direct call
@@ -1151,7 +1151,7 @@ namespace Interop.Office.Core
             if (Dbtool2.hasconn(true, this.FindForm()) == false)
                 return;
             #endregion
-            string sourceFolder = AllData.StartUpPath + @"\WYX\belt\DL\";
+            string sourceFolder = AllData.StartUpPath + @"\WYX\Belt\DL\";
             string str_1 = "实心轮";
             string str_2 = "实心轮";
             if (OptStru2.Checked)
@@ -1359,11 +1359,11 @@ namespace Interop.Office.Core
             {
                 // Effective-width belts use their own templates, whose names are prefixed with
                 // "Z".
-                Part = (ModelDoc2)AllData.NewDoc(false, false, AllData.StartUpPath + @"\WYX\belt\prtdot\Z" + Temp_TB_name + ".prtdot");
+                Part = (ModelDoc2)AllData.NewDoc(false, false, AllData.StartUpPath + @"\WYX\Belt\prtdot\Z" + Temp_TB_name + ".prtdot");
             }
             else
             {
-                Part = (ModelDoc2)AllData.NewDoc(false, false, AllData.StartUpPath + @"\WYX\belt\prtdot\" + Temp_TB_name + ".prtdot");
+                Part = (ModelDoc2)AllData.NewDoc(false, false, AllData.StartUpPath + @"\WYX\Belt\prtdot\" + Temp_TB_name + ".prtdot");
             }
             Part.SetTitle2(FileNameNOConf);
             //判断生成模型
