@@ -342,7 +342,7 @@ namespace Interop.Office.Core
             // iSpeed_S at 0, and the range check then rejects it.
             if (iSpeed_S < 200 || iSpeed_S > 5000)
             {
-                StringOperate.Alert("转速应在200－1000之间。");
+                StringOperate.Alert("转速应在200－5000之间。");
                 return false;
             }
             return true;
@@ -690,10 +690,10 @@ namespace Interop.Office.Core
             if ((dti != null) && (dti.Rows.Count > 0))
                 fMax = System.Convert.ToSingle(dti.Rows[0][0]);
             // The standard length nearest to L0 is chosen, in the same way as the diameter
-            // snapping. If neither neighbour is nearer, Ld stays 0.
+            // snapping. On a tie the shorter neighbour is taken, so an exact hit gives that length.
             if (Math.Abs(fMin - DD) < Math.Abs(fMax - DD))
                 DD2 = fMin;
-            else if (Math.Abs(fMin - DD) > Math.Abs(fMax - DD))
+            else
                 DD2 = fMax;
             // The Tag keeps the theoretical L0 and the Text shows the standard Ld. Get_Middle2
             // needs both values.
