@@ -15,7 +15,7 @@ public class JobTests
         return f =>
         {
             PictureBox pic = Ui.Get<PictureBox>(f, "pictureBox1");
-            Ui.WaitFor(() => pic.Image != null);
+            Ui.WaitForPicture(pic);
             Ui.Raise(pic, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 1, 1, 0));
             read.Add(Ui.Text(f, "txtB_Result"));
             Ui.Click(f, "button1");
@@ -296,7 +296,7 @@ public class JobTests
             Assert.False(dgv2.Columns[0].Visible);
             tabs.SelectedIndex = 0;
             PictureBox pic = Ui.Get<PictureBox>(belt, "pictureBox111");
-            Ui.WaitFor(() => pic.Image != null);
+            Ui.WaitForPicture(pic);
             List<Form> seen = Ui.Answer(() => Ui.Raise(pic, "OnDoubleClick", EventArgs.Empty), Ui.Close(DialogResult.OK));
             Assert.IsType<ShowPicture>(Assert.Single(seen));
         }

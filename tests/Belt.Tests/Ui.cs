@@ -16,6 +16,34 @@ using Xunit;
 /// </summary>
 static class Ui
 {
+    static HashSet<Form> waiting = new HashSet<Form>();
+    static readonly System.Threading.Timer watchdog;
+
+    /// <summary>
+    /// A dialog that no answer took within ten seconds is cancelled, so that a broken job fails its
+    /// test instead of hanging the run.
+    /// </summary>
+    static Ui()
+    {
+        watchdog = new System.Threading.Timer(state =>
+        {
+            HashSet<Form> now = new HashSet<Form>();
+            try
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.Modal)
+                        now.Add(f);
+            }
+            catch (InvalidOperationException)
+            {
+            }
+            foreach (Form f in now)
+                if (waiting.Contains(f))
+                    f.BeginInvoke((Action)(() => f.DialogResult = DialogResult.Cancel));
+            waiting = now;
+        }, null, 10000, 10000);
+    }
+
     internal static Belt Open()
     {
         AllData.iSwApp = new SldWorks();
@@ -54,6 +82,12 @@ static class Ui
             Thread.Sleep(20);
         }
         Assert.True(done());
+    }
+
+    /// <summary>Waits until the picture box shows its picture, not Mono's loading image.</summary>
+    internal static void WaitForPicture(PictureBox pic)
+    {
+        WaitFor(() => pic.Image != null && pic.Image != pic.InitialImage);
     }
 
     /// <summary>
