@@ -269,9 +269,8 @@ public class JobTests
         {
             ToPulleys(belt);
             Ui.Click(belt, "btn_Technologe");
-            Ui.WaitFor(() => File.Exists(opened));
-            string report = File.ReadAllText(opened);
-            Assert.Equal(File.ReadAllText(Notebook.FileName), report);
+            string report = File.ReadAllText(Notebook.FileName);
+            Ui.WaitFor(() => File.Exists(opened) && File.ReadAllText(opened) == report);
             Assert.Contains("传动功率P （KW）:      12", report);
             Assert.Contains("带型：                 C", report);
             Assert.Contains("大带轮基准直径dd2(mm): 630", report);
