@@ -318,6 +318,20 @@ public class JobTests
     }
 
     [Fact]
+    public void HelpFileHoldsTheWindowsTopic()
+    {
+        using (Belt belt = Ui.Open())
+        {
+            HelpProvider help = (HelpProvider)typeof(Belt).GetField("helpProvider1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(belt);
+            Assert.True(File.Exists(help.HelpNamespace), help.HelpNamespace);
+            Assert.Equal(HelpNavigator.Topic, help.GetHelpNavigator(belt));
+            // The compiled file's directory names each page by its path, in UTF-8.
+            string names = System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(help.HelpNamespace));
+            Assert.Contains("/" + help.GetHelpKeyword(belt), names);
+        }
+    }
+
+    [Fact]
     public void SimplifiedChineseTextsStayAsTheyAre()
     {
         System.Globalization.CultureInfo old = System.Threading.Thread.CurrentThread.CurrentUICulture;
