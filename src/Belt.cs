@@ -1643,6 +1643,7 @@ namespace Interop.Office.Core
                     return;
                 ShowPicture s = new ShowPicture(pic.Image);
                 s.ShowDialog();
+                s.Dispose();
             }
             catch { }
         }

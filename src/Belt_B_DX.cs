@@ -172,7 +172,7 @@ namespace Interop.Office.Core
             else if (R > 210 && R < 220 && G > 250 && B > 190 && B < 200)
                 return "SPB";
             else if (R > 190 && R < 200 && G > 250 && B > 240)
-                return "C";
+                return "SPC";
             else if (R > 160 && R < 170 && G > 220 && G < 230 && B > 250)
                 return "SPC";
             return "";
@@ -192,10 +192,12 @@ namespace Interop.Office.Core
         /// <summary>
         /// Graphics from CreateGraphics draw straight onto the screen and are lost when the control
         /// repaints, so the marker lines are redrawn on mouse moves. The image may also still be
-        /// loading when the form opens.
+        /// loading when the form opens. A section already shown, read or picked by the user, is
+        /// kept.
         /// </summary>
         private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
         {
+            string strResult = txtB_Result.Text;
             if (iType == 1)
             {
                 GetPoint_A(iSpeed_S.ToString(), Pd);
@@ -207,6 +209,10 @@ namespace Interop.Office.Core
             else if (iType == 3)
             {
                 GetPoint_C(iSpeed_S.ToString(), Pd);
+            }
+            if (strResult != "")
+            {
+                txtB_Result.Text = strResult;
             }
             Drawtimes++;
             // Stops redrawing after the 21st move. The last marked point is left for the user to
@@ -264,7 +270,7 @@ namespace Interop.Office.Core
                         i_m = Convert.ToInt16(result);
 
                         Graphics g2 = pictureBox1.CreateGraphics();
-                        g2.DrawLine(new System.Drawing.Pen(Color.Red), new Point(39, i_m), new Point(420, i_m));
+                        g2.DrawLine(Pens.Red, new Point(39, i_m), new Point(420, i_m));
                         g2.Dispose();
 
                         break;
@@ -300,7 +306,7 @@ namespace Interop.Office.Core
                         i_n = Convert.ToInt16(result);
 
                         Graphics g3 = pictureBox1.CreateGraphics();
-                        g3.DrawLine(new System.Drawing.Pen(Color.Red), new Point(i_n, 6), new Point(i_n, 252));
+                        g3.DrawLine(Pens.Red, new Point(i_n, 6), new Point(i_n, 252));
                         g3.Dispose();
                         break;
                     }
@@ -350,7 +356,7 @@ namespace Interop.Office.Core
                         i_m = Convert.ToInt16(result);
 
                         Graphics g2 = pictureBox1.CreateGraphics();
-                        g2.DrawLine(new System.Drawing.Pen(Color.Red), new Point(23, i_m), new Point(404, i_m));
+                        g2.DrawLine(Pens.Red, new Point(23, i_m), new Point(404, i_m));
                         g2.Dispose();
 
                         break;
@@ -382,7 +388,7 @@ namespace Interop.Office.Core
                         i_n = Convert.ToInt16(result);
 
                         Graphics g3 = pictureBox1.CreateGraphics();
-                        g3.DrawLine(new System.Drawing.Pen(Color.Red), new Point(i_n, 19), new Point(i_n, 248));
+                        g3.DrawLine(Pens.Red, new Point(i_n, 19), new Point(i_n, 248));
                         g3.Dispose();
                         break;
                     }
@@ -431,7 +437,7 @@ namespace Interop.Office.Core
                         i_m = Convert.ToInt16(result);
 
                         Graphics g2 = pictureBox1.CreateGraphics();
-                        g2.DrawLine(new System.Drawing.Pen(Color.Red), new Point(39, i_m), new Point(420, i_m));
+                        g2.DrawLine(Pens.Red, new Point(39, i_m), new Point(420, i_m));
                         g2.Dispose();
 
                         break;
@@ -463,7 +469,7 @@ namespace Interop.Office.Core
                         i_n = Convert.ToInt16(result);
 
                         Graphics g3 = pictureBox1.CreateGraphics();
-                        g3.DrawLine(new System.Drawing.Pen(Color.Red), new Point(i_n, 6), new Point(i_n, 252));
+                        g3.DrawLine(Pens.Red, new Point(i_n, 6), new Point(i_n, 252));
                         g3.Dispose();
                         break;
                     }
@@ -479,7 +485,18 @@ namespace Interop.Office.Core
         }
         private void txt_x_Click(object sender, EventArgs e)
         {
-            GetPoint_A(iSpeed_S.ToString(), Pd);
+            if (iType == 1)
+            {
+                GetPoint_A(iSpeed_S.ToString(), Pd);
+            }
+            else if (iType == 2)
+            {
+                GetPoint_B(iSpeed_S.ToString(), Pd);
+            }
+            else if (iType == 3)
+            {
+                GetPoint_C(iSpeed_S.ToString(), Pd);
+            }
         }
     }
 }

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -97,6 +99,27 @@ public class RuleTests
             Ui.WaitForPicture(pic);
             Ui.Raise(pic, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 1, 1, 0));
             Assert.Equal(section, Ui.Text(chart, "txtB_Result"));
+        }
+    }
+
+    /// <summary>The x box marks the point with chart 2's own ticks; chart 2's fourth colour is an SP section.</summary>
+    [Fact]
+    public void ChartTwoUsesItsOwnTicksAndSections()
+    {
+        using (Belt_B_DX chart = new Belt_B_DX(2, 500, "12"))
+        {
+            chart.Show();
+            PictureBox pic = Ui.Get<PictureBox>(chart, "pictureBox1");
+            Ui.WaitForPicture(pic);
+            Ui.Raise(Ui.Get<TextBox>(chart, "txt_x"), "OnClick", EventArgs.Empty);
+            Assert.Equal("149", Ui.Text(chart, "txt_x"));
+            Assert.Equal("SPB", Ui.Text(chart, "txtB_Result"));
+            Bitmap flat = new Bitmap(pic.Width, pic.Height);
+            using (Graphics g = Graphics.FromImage(flat))
+                g.Clear(Color.FromArgb(195, 255, 245));
+            pic.Image = flat;
+            Ui.Raise(pic, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+            Assert.Equal("SPC", Ui.Text(chart, "txtB_Result"));
         }
     }
 
