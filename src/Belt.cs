@@ -248,7 +248,7 @@ namespace Interop.Office.Core
             txtA_P.Text = "12";
             // This is called directly because setting txtA_P already raised it, and a direct call
             // makes sure Pd is shown even when the text did not change.
-            textBox2_Leave(null, null);
+            txtA_TextChanged(null, null);
             comboB_2.Text = "C";
             textC_1.Text = "200";
             comboC_PV.Text = "250";
@@ -290,7 +290,7 @@ namespace Interop.Office.Core
         /// <summary>
         /// 计算Pd的大小
         /// </summary>
-        private void textBox2_Leave(object sender, EventArgs e)
+        private void txtA_TextChanged(object sender, EventArgs e)
         {
             // If no operating factor is entered yet, the Ka dialog opens first. The handler is
             // attached to TextChanged of both the power and the factor boxes.
@@ -298,17 +298,16 @@ namespace Interop.Office.Core
             {
                 this.btnKa_Click(null, null);
             }
-            string strKa = txtA_P.Text;
-            string strP = txtA_Ka.Text;
-            if (strKa.Trim() == "" || strP.Trim() == "")
+            string strP = txtA_P.Text;
+            string strKa = txtA_Ka.Text;
+            if (strP.Trim() == "" || strKa.Trim() == "")
                 return;
             try
             {
                 double p = System.Convert.ToDouble(strP);
                 double ka = System.Convert.ToDouble(strKa);
-                // Pd is the product of the two entries, so the order of the factors makes no
-                // difference. With the defaults, 12 kW × Ka 1 gives 12. Any text that does not
-                // parse leaves the previous Pd in place.
+                // Pd is the product of the two entries. With the defaults, 12 kW × Ka 1 gives 12.
+                // Any text that does not parse leaves the previous Pd in place.
                 double Pd = p * ka;
                 lblA_Pd.Text = Pd.ToString();
             }
@@ -2484,7 +2483,7 @@ namespace Interop.Office.Core
             this.txtA_P.Name = "txtA_P";
             this.txtA_P.Size = new System.Drawing.Size(51, 21);
             this.txtA_P.TabIndex = 11;
-            this.txtA_P.TextChanged += new System.EventHandler(this.textBox2_Leave);
+            this.txtA_P.TextChanged += new System.EventHandler(this.txtA_TextChanged);
             // 
             // l9
             // 
@@ -2515,7 +2514,7 @@ namespace Interop.Office.Core
             this.txtA_Ka.Size = new System.Drawing.Size(73, 21);
             this.txtA_Ka.TabIndex = 8;
             this.txtA_Ka.Text = "1";
-            this.txtA_Ka.TextChanged += new System.EventHandler(this.textBox2_Leave);
+            this.txtA_Ka.TextChanged += new System.EventHandler(this.txtA_TextChanged);
             // 
             // l2
             // 
