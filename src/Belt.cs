@@ -241,7 +241,7 @@ namespace Interop.Office.Core
             // The defaults below are set in an order that drives the TextChanged chain. The belt
             // type fills the diameter list. The speed and dd1 give the ratio, dd2, the
             // centre-distance range and the belt speed. Setting textD_Middle afterwards replaces
-            // the midpoint that GetDistinct wrote, and the button click then computes the datum
+            // the midpoint that GetDistance wrote, and the button click then computes the datum
             // length and the actual centre distance.
             pictureBox111.ImageLocation = AllData.StartUpPath + @"\WYX\Belt\IMG\111.gif";
             piccao.ImageLocation = AllData.StartUpPath + @"\WYX\Belt\IMG\belt_cao.gif";
@@ -476,11 +476,11 @@ namespace Interop.Office.Core
         {
             try
             {
-                float d1 = System.Convert.ToSingle(comboB_1.Text);
-                float d2 = System.Convert.ToSingle(textC_1.Text);
+                float n1 = System.Convert.ToSingle(comboB_1.Text);
+                float n2 = System.Convert.ToSingle(textC_1.Text);
                 // Ratio i = n1 / n2. For example 500 / 200 gives 2.5. A zero n2 yields infinity as
                 // a float rather than an exception.
-                float i = d1 / d2;
+                float i = n1 / n2;
                 textC_2_i.Text = i.ToString();
             }
             catch { }
@@ -563,13 +563,13 @@ namespace Interop.Office.Core
         {
             // Both the centre-distance range and the belt speed depend on the diameters, so both
             // are refreshed whenever dd2 changes.
-            GetDistinct();
+            GetDistance();
             Get_Speed();
         }
         /// <summary>
         /// 根据大小基准直获直接求出最大，最小轴间距
         /// </summary>
-        private void GetDistinct()
+        private void GetDistance()
         {
             if (this.comboC_PV.Text == "" || this.textC_R_big.Text == "")
                 return;
@@ -706,12 +706,11 @@ namespace Interop.Office.Core
             try
             {
                 float dltA = System.Convert.ToSingle(textD_Middle.Text);
-                float Middle = System.Convert.ToSingle(textD_length.Text);
+                float Ld = System.Convert.ToSingle(textD_length.Text);
                 float DD = System.Convert.ToSingle(textD_length.Tag);
-                //带型
                 float dltmin = System.Convert.ToSingle(textD_Min.Text);
                 float dltmax = System.Convert.ToSingle(textD_max.Text);
-                // The initial distance has to lie inside the range from GetDistinct, otherwise no
+                // The initial distance has to lie inside the range from GetDistance, otherwise no
                 // actual distance is produced.
                 if ((dltA < dltmin) || (dltA > dltmax))
                 {
@@ -720,7 +719,7 @@ namespace Interop.Office.Core
                 }
                 // Actual centre distance a = a0 + (Ld − L0) / 2. For a0 = 1200, L0 = 3812.38 and
                 // Ld = 3750 this gives 1168.81.
-                double DD2 = dltA + (Middle - DD) / 2;
+                double DD2 = dltA + (Ld - DD) / 2;
                 DD2 = Math.Round(DD2, 2);
                 textD_middle2.Text = DD2.ToString();
             }
