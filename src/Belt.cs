@@ -265,14 +265,14 @@ namespace Interop.Office.Core
             // Moves the wizard back one page. The pages run in the order design calculation (0),
             // groove design (1), small pulley (2), large pulley (3), tensioning (4), so the same
             // handler serves every "previous" button.
-            tabControl1.SelectedIndex = --tabControl1.SelectedIndex;
+            tabControl1.SelectedIndex--;
         }
         /// <summary>
         /// 下一步按钮
         /// </summary>
         private void btnDown_Step_Click(object sender, System.EventArgs e)
         {
-            tabControl1.SelectedIndex = ++tabControl1.SelectedIndex;
+            tabControl1.SelectedIndex++;
 
         }
         /// <summary>
@@ -492,7 +492,6 @@ namespace Interop.Office.Core
         {
             if ((comboC_PV.Text.Trim() == "") || (textC_2_i.Text.Trim() == ""))
                 return;
-            if (textC_2_i.Text.Trim() == "") return;
             float m = System.Convert.ToSingle(comboC_33.Text);
             float d = System.Convert.ToSingle(comboC_PV.Text);
             float i = System.Convert.ToSingle(textC_2_i.Text);
@@ -769,7 +768,7 @@ namespace Interop.Office.Core
             }
             // The page is advanced before the groove table loads, so the groove page is already
             // showing while its boxes are filled.
-            tabControl1.SelectedIndex = ++tabControl1.SelectedIndex;
+            tabControl1.SelectedIndex++;
             GetDataByType(comboB_2.Text);
             // The effective-width family uses its own groove picture.
             if (radioB_3.Checked)
@@ -785,7 +784,6 @@ namespace Interop.Office.Core
 
         private void GetDataByType(string type)
         {
-            string typeCS = type;
             string sqlType = string.Empty;
             if (radioB_3.Checked)
             {
@@ -798,9 +796,8 @@ namespace Interop.Office.Core
                 this.l28.Text = "hcmin:";
                 this.l29.Text = "Δe:";
                 this.l30.Text = "Be:";
-                sqlType = "select * from z_lc where [类型]='" + typeCS.Replace("'", "''") + "'";
-                DataTable dt = new DataTable();
-                dt = db.DBTable(sqlType);
+                sqlType = "select * from z_lc where [类型]='" + type.Replace("'", "''") + "'";
+                DataTable dt = db.DBTable(sqlType);
                 if (dt != null && dt.Rows.Count > 0)
                 {
                     DataRow dr = dt.Rows[0];
@@ -818,10 +815,10 @@ namespace Interop.Office.Core
                     {
                         // This parse only has to succeed: if the ha box is not numeric it throws,
                         // and the groove angle below is not worked out.
-                        float PV1 = System.Convert.ToSingle(this.txtCS1.Text);
+                        System.Convert.ToSingle(this.txtCS1.Text);
                         // The groove angle from the table is replaced by the one chosen from the
                         // section and dd1.
-                        txtCS7.Text = this.Get_Angle(typeCS, System.Convert.ToSingle(comboC_PV.Text)).ToString();
+                        txtCS7.Text = this.Get_Angle(type, System.Convert.ToSingle(comboC_PV.Text)).ToString();
                     }
                     catch { }
                 }
@@ -841,9 +838,8 @@ namespace Interop.Office.Core
                 this.l28.Text = "hfmin:";
                 this.l29.Text = "hamin:";
                 this.l30.Text = "Bd:";
-                sqlType = "select * from lc where [类型]='" + typeCS.Replace("'", "''") + "'";
-                DataTable dt = new DataTable();
-                dt = db.DBTable(sqlType);
+                sqlType = "select * from lc where [类型]='" + type.Replace("'", "''") + "'";
+                DataTable dt = db.DBTable(sqlType);
                 if (dt != null && dt.Rows.Count > 0)
                 {
                     DataRow dr = dt.Rows[0];
@@ -857,8 +853,8 @@ namespace Interop.Office.Core
                     txtCS7.Text = dr[8].ToString();
                     try
                     {
-                        float PV1 = System.Convert.ToSingle(this.txtCS1.Text);
-                        txtCS7.Text = this.Get_Angle(typeCS, System.Convert.ToSingle(comboC_PV.Text)).ToString();
+                        System.Convert.ToSingle(this.txtCS1.Text);
+                        txtCS7.Text = this.Get_Angle(type, System.Convert.ToSingle(comboC_PV.Text)).ToString();
                     }
                     catch { }
                 }
@@ -1011,7 +1007,7 @@ namespace Interop.Office.Core
             try
             {
                 this.txt_CS8_big.Text = "6";
-                double v1 = System.Convert.ToDouble(this.txt_CS3_big.Text); ;
+                double v1 = System.Convert.ToDouble(this.txt_CS3_big.Text);
                 double v2 = System.Convert.ToDouble(this.txt_CS4_big.Text);
                 // Hole-ring spacing is (rim inner diameter − hub diameter) / 8, rounded. For 215
                 // and 125 this is 11. Non-numeric boxes leave the previous value in place.
@@ -1023,7 +1019,7 @@ namespace Interop.Office.Core
             try
             {
                 this.txt_CS8.Text = "6";
-                double v1 = System.Convert.ToDouble(this.txt_CS3.Text); ;
+                double v1 = System.Convert.ToDouble(this.txt_CS3.Text);
                 double v2 = System.Convert.ToDouble(this.txt_CS4.Text);
                 double v = (v2 - v1) / 2 / 2 / 2;
                 txt_CS10.Text = System.Math.Round(v).ToString();
@@ -1296,7 +1292,7 @@ namespace Interop.Office.Core
                 // and dimension code reads this property to decide whether to use the plain or the
                 // "_big" text boxes. Setting it switches the visible tab, which is how the
                 // assembly routine moves between the two pulleys.
-                return tabControl1.SelectedIndex == 2 ? false : true;
+                return tabControl1.SelectedIndex != 2;
             }
             set
             {
