@@ -229,23 +229,22 @@ namespace Interop.Office.Core
         /// samples the colour where the lines cross. Each axis is a table of chart values and their
         /// pixel positions.
         /// </summary>
-        private void GetPoint_A(string str_n1, string str_ka)
+        private void GetPoint_A(string str_n1, string str_pd)
         {
             // Speed ticks run upward, so pixel rows shrink as speed grows; the two arrays must
             // stay the same length and in step.
             int[] ain_Query_N1 = new int[18] { 100, 125, 160, 200, 250, 315, 400, 500, 630, 800, 1000, 1250, 1600, 2000, 2500, 3150, 4000, 5000 };
             int[] ain_nh = new int[18] { 252, 237, 221, 208, 193, 181, 163, 151, 136, 122, 107, 92, 76, 64, 49, 35, 21, 6 };
-            // Power ticks and their pixel columns in ain_kah must also stay paired.
-            float[] ain_Query_Ka = new float[20] { 0f, 1f, 1.6f, 2.5f, 3.15f, 4f, 6.3f, 8f, 12.5f, 20f, 25f, 31.5f, 40f, 50f, 63f, 80f, 125f, 160f, 250f, 300f };
+            // Power ticks and their pixel columns in ain_pdh must also stay paired.
+            float[] ain_Query_Pd = new float[20] { 0f, 1f, 1.6f, 2.5f, 3.15f, 4f, 6.3f, 8f, 12.5f, 20f, 25f, 31.5f, 40f, 50f, 63f, 80f, 125f, 160f, 250f, 300f };
 
-            int[] ain_kah = new int[20] { 39, 54, 86, 113, 126, 141, 170, 185, 214, 243, 257, 272, 287, 301, 316, 331, 362, 378, 406, 420 };
+            int[] ain_pdh = new int[20] { 39, 54, 86, 113, 126, 141, 170, 185, 214, 243, 257, 272, 287, 301, 316, 331, 362, 378, 406, 420 };
 
-            int i_Query_H1 = ain_Query_N1.Length;
             int i_m = 0;
             int i_n = 0;
             try
             {
-                for (int i = 0; i < i_Query_H1; i++)
+                for (int i = 0; i < ain_Query_N1.Length; i++)
                 {
 
                     // Uses the first tick at or above the value and the tick before it. For a
@@ -283,25 +282,24 @@ namespace Interop.Office.Core
 
 
 
-            int i_Query_H2 = ain_Query_Ka.Length;
             try
             {
-                for (int i = 0; i < i_Query_H2; i++)
+                for (int i = 0; i < ain_Query_Pd.Length; i++)
                 {
 
-                    if (Convert.ToSingle(str_ka) <= ain_Query_Ka[i])
+                    if (Convert.ToSingle(str_pd) <= ain_Query_Pd[i])
                     {
                         int row1 = i;
                         int row2 = i - 1;
-                        float x1 = ain_Query_Ka[row1];
-                        float x2 = ain_Query_Ka[row2];
+                        float x1 = ain_Query_Pd[row1];
+                        float x2 = ain_Query_Pd[row2];
 
-                        int y1 = ain_kah[row1];
-                        int y2 = ain_kah[row2];
+                        int y1 = ain_pdh[row1];
+                        int y2 = ain_pdh[row2];
 
                         // Power 5 lies between 4 (column 141) and 6.3 (column 170): 170 +
                         // (−29)·(5−6.3)/(4−6.3) = 153.6, which rounds to column 154.
-                        double result = y1 + (y2 - y1) * (Convert.ToSingle(str_ka) - x1) / (x2 - x1);
+                        double result = y1 + (y2 - y1) * (Convert.ToSingle(str_pd) - x1) / (x2 - x1);
 
                         i_n = Convert.ToInt16(result);
 
@@ -325,20 +323,19 @@ namespace Interop.Office.Core
         /// <summary>
         /// Same steps as GetPoint_A, using the tick tables and line extents of chart 2.
         /// </summary>
-        private void GetPoint_B(string str_n1, string str_ka)
+        private void GetPoint_B(string str_n1, string str_pd)
         {
             int[] ain_Query_N1 = new int[15] { 200, 250, 315, 400, 500, 630, 800, 1000, 1250, 1600, 2000, 2500, 3150, 4000, 5000 };
             int[] ain_nh = new int[15] { 248, 232, 214, 199, 181, 164, 148, 133, 118, 100, 84, 69, 53, 36, 19 };
-            float[] ain_Query_Ka = new float[15] { 2, 4, 6.3f, 10f, 12.5f, 16f, 20f, 25f, 31.5f, 40f, 50f, 63f, 160f, 250f, 400f };
+            float[] ain_Query_Pd = new float[15] { 2, 4, 6.3f, 10f, 12.5f, 16f, 20f, 25f, 31.5f, 40f, 50f, 63f, 160f, 250f, 400f };
 
-            int[] ain_kah = new int[15] { 23, 72, 104, 135, 153, 170, 185, 202, 219, 236, 252, 269, 336, 370, 404 };
+            int[] ain_pdh = new int[15] { 23, 72, 104, 135, 153, 170, 185, 202, 219, 236, 252, 269, 336, 370, 404 };
 
-            int i_Query_H1 = ain_Query_N1.Length;
             int i_m = 0;
             int i_n = 0;
             try
             {
-                for (int i = 0; i < i_Query_H1; i++)
+                for (int i = 0; i < ain_Query_N1.Length; i++)
                 {
 
                     if (Convert.ToSingle(str_n1) <= ain_Query_N1[i])
@@ -367,23 +364,22 @@ namespace Interop.Office.Core
             {
             }
 
-            int i_Query_H2 = ain_Query_Ka.Length;
             try
             {
-                for (int i = 0; i < i_Query_H2; i++)
+                for (int i = 0; i < ain_Query_Pd.Length; i++)
                 {
 
-                    if (Convert.ToSingle(str_ka) <= ain_Query_Ka[i])
+                    if (Convert.ToSingle(str_pd) <= ain_Query_Pd[i])
                     {
                         int row1 = i;
                         int row2 = i - 1;
-                        float x1 = ain_Query_Ka[row1];
-                        float x2 = ain_Query_Ka[row2];
+                        float x1 = ain_Query_Pd[row1];
+                        float x2 = ain_Query_Pd[row2];
 
-                        int y1 = ain_kah[row1];
-                        int y2 = ain_kah[row2];
+                        int y1 = ain_pdh[row1];
+                        int y2 = ain_pdh[row2];
 
-                        double result = y1 + (y2 - y1) * (Convert.ToSingle(str_ka) - x1) / (x2 - x1);
+                        double result = y1 + (y2 - y1) * (Convert.ToSingle(str_pd) - x1) / (x2 - x1);
 
                         i_n = Convert.ToInt16(result);
 
@@ -406,20 +402,19 @@ namespace Interop.Office.Core
         /// Same steps as GetPoint_A, using the tick tables of chart 3 and the line extents of chart
         /// 1.
         /// </summary>
-        private void GetPoint_C(string str_n1, string str_ka)
+        private void GetPoint_C(string str_n1, string str_pd)
         {
             int[] ain_Query_N1 = new int[13] { 100, 200, 250, 300, 400, 700, 1000, 1500, 2000, 2500, 3000, 4000, 5000 };
             int[] ain_nh = new int[13] { 259, 222, 209, 201, 185, 152, 131, 107, 92, 78, 69, 51, 41 };
-            float[] ain_Query_Ka = new float[15] { 1, 2, 3, 4, 6, 10f, 20f, 30f, 40f, 60f, 100f, 200f, 300f, 500f, 1000f };
+            float[] ain_Query_Pd = new float[15] { 1, 2, 3, 4, 6, 10f, 20f, 30f, 40f, 60f, 100f, 200f, 300f, 500f, 1000f };
 
-            int[] ain_kah = new int[15] { 21, 62, 86, 103, 125, 155, 195, 219, 235, 258, 289, 329, 351, 383, 416 };
+            int[] ain_pdh = new int[15] { 21, 62, 86, 103, 125, 155, 195, 219, 235, 258, 289, 329, 351, 383, 416 };
 
-            int i_Query_H1 = ain_Query_N1.Length;
             int i_m = 0;
             int i_n = 0;
             try
             {
-                for (int i = 0; i < i_Query_H1; i++)
+                for (int i = 0; i < ain_Query_N1.Length; i++)
                 {
 
                     if (Convert.ToSingle(str_n1) <= ain_Query_N1[i])
@@ -448,23 +443,22 @@ namespace Interop.Office.Core
             {
             }
 
-            int i_Query_H2 = ain_Query_Ka.Length;
             try
             {
-                for (int i = 0; i < i_Query_H2; i++)
+                for (int i = 0; i < ain_Query_Pd.Length; i++)
                 {
 
-                    if (Convert.ToSingle(str_ka) <= ain_Query_Ka[i])
+                    if (Convert.ToSingle(str_pd) <= ain_Query_Pd[i])
                     {
                         int row1 = i;
                         int row2 = i - 1;
-                        float x1 = ain_Query_Ka[row1];
-                        float x2 = ain_Query_Ka[row2];
+                        float x1 = ain_Query_Pd[row1];
+                        float x2 = ain_Query_Pd[row2];
 
-                        int y1 = ain_kah[row1];
-                        int y2 = ain_kah[row2];
+                        int y1 = ain_pdh[row1];
+                        int y2 = ain_pdh[row2];
 
-                        double result = y1 + (y2 - y1) * (Convert.ToSingle(str_ka) - x1) / (x2 - x1);
+                        double result = y1 + (y2 - y1) * (Convert.ToSingle(str_pd) - x1) / (x2 - x1);
 
                         i_n = Convert.ToInt16(result);
 
