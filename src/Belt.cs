@@ -10,7 +10,7 @@ using System.IO;
 namespace Interop.Office.Core
 {
     /// <summary>
-    /// 平带设计  
+    /// V带设计
     /// </summary>
     internal class Belt : System.Windows.Forms.Form
     {
