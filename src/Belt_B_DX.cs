@@ -198,18 +198,7 @@ namespace Interop.Office.Core
         private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
         {
             string strResult = txtB_Result.Text;
-            if (iType == 1)
-            {
-                GetPoint_A(iSpeed_S.ToString(), Pd);
-            }
-            else if (iType == 2)
-            {
-                GetPoint_B(iSpeed_S.ToString(), Pd);
-            }
-            else if (iType == 3)
-            {
-                GetPoint_C(iSpeed_S.ToString(), Pd);
-            }
+            GetPoint();
             if (strResult != "")
             {
                 txtB_Result.Text = strResult;
@@ -477,7 +466,10 @@ namespace Interop.Office.Core
                 pictureBox1_MouseClick(pictureBox1, new MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, i_n, i_m, 0));
             }
         }
-        private void txt_x_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Marks (Pd, n1) on the chart of iType and samples the colour there.
+        /// </summary>
+        private void GetPoint()
         {
             if (iType == 1)
             {
@@ -491,6 +483,10 @@ namespace Interop.Office.Core
             {
                 GetPoint_C(iSpeed_S.ToString(), Pd);
             }
+        }
+        private void txt_x_Click(object sender, EventArgs e)
+        {
+            GetPoint();
         }
     }
 }
